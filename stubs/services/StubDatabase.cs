@@ -1,0 +1,33 @@
+// Part of the stand-in services (see GeoEnvironService.cs): their SQLite database, App_Data/stubs.db,
+// made from data.sql when it is missing.
+using System.IO;
+using System.Web.Hosting;
+using Mono.Data.Sqlite;
+
+namespace Stubs
+{
+    public static class StubDatabase
+    {
+        private static readonly object creating = new object();
+
+        public static SqliteConnection Open()
+        {
+            string path = HostingEnvironment.MapPath("~/App_Data/stubs.db");
+            lock (creating)
+            {
+                bool missing = !File.Exists(path);
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                SqliteConnection connection = new SqliteConnection("Data Source=" + path);
+                connection.Open();
+                if (missing)
+                {
+                    using (SqliteCommand command = new SqliteCommand(File.ReadAllText(HostingEnvironment.MapPath("~/data.sql")), connection))
+                    {
+                        command.ExecuteNonQuery();
+                    }
+                }
+                return connection;
+            }
+        }
+    }
+}
