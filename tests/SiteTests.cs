@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Specialized;
 using System.Configuration;
 using System.IO;
 using System.Net;
@@ -7,12 +8,19 @@ using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 using Xunit;
 
+// The tests share the stand-ins' data: one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 // Through HTTP against the site and stand-ins that test.sh starts.
 public class SiteTests
 {
+    // Under Mono, once a SOAP client is made in an AppDomain other than the first (xunit runs the tests
+    // in one), ConfigurationManager reads ASP.NET's configuration instead: the settings are copied first.
+    internal static readonly NameValueCollection Settings = new NameValueCollection(ConfigurationManager.AppSettings);
+
     private static HttpWebResponse Request(string page)
     {
-        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ConfigurationManager.AppSettings["Site"] + page);
+        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Settings["Site"] + page);
         request.AllowAutoRedirect = false;
         return (HttpWebResponse)request.GetResponse();
     }

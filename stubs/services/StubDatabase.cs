@@ -1,6 +1,8 @@
 // Part of the stand-in services (see GeoEnvironService.cs): their SQLite database, App_Data/stubs.db,
-// made from data.sql when it is missing.
+// made from data.sql when it is missing, and their log of calls, App_Data/log.txt.
+using System;
 using System.IO;
+using System.Web;
 using System.Web.Hosting;
 using Mono.Data.Sqlite;
 
@@ -27,6 +29,18 @@ namespace Stubs
                     }
                 }
                 return connection;
+            }
+        }
+
+        /// <summary>
+        /// Adds a line to the log: the time, the service's path and the call with its values.
+        /// </summary>
+        public static void Log(string call, params object[] values)
+        {
+            string line = DateTime.Now.ToString("s") + " " + HttpContext.Current.Request.Path + " " + string.Format(call, values);
+            lock (creating)
+            {
+                File.AppendAllText(HostingEnvironment.MapPath("~/App_Data/log.txt"), line + Environment.NewLine);
             }
         }
     }
