@@ -40,7 +40,7 @@ public class SiteTests
     }
 
     // Changes the data service stand-in's rows; host/start.sh makes them anew from data.sql.
-    internal static void ChangeStubData(string sql)
+    private static void ChangeStubData(string sql)
     {
         string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/services/App_Data/stubs.db");
         using (SqliteConnection connection = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True"))

@@ -10,12 +10,12 @@ namespace Stubs
 {
     public static class StubDatabase
     {
-        private static readonly object creating = new object();
+        private static readonly object writing = new object();
 
         public static SqliteConnection Open()
         {
             string path = HostingEnvironment.MapPath("~/App_Data/stubs.db");
-            lock (creating)
+            lock (writing)
             {
                 bool missing = !File.Exists(path);
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
@@ -38,7 +38,7 @@ namespace Stubs
         public static void Log(string call, params object[] values)
         {
             string line = DateTime.Now.ToString("s") + " " + HttpContext.Current.Request.Path + " " + string.Format(call, values);
-            lock (creating)
+            lock (writing)
             {
                 File.AppendAllText(HostingEnvironment.MapPath("~/App_Data/log.txt"), line + Environment.NewLine);
             }
