@@ -18,8 +18,7 @@ public class MeldaRenTests
     private static void AssertLogs(string expected, Action call)
     {
         call();
-        string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/services/App_Data/log.txt");
-        Assert.EndsWith(expected, File.ReadLines(log).Last());
+        Assert.EndsWith(expected, File.ReadLines(SiteTests.StubFile("log.txt")).Last());
     }
 
     [Fact]

@@ -18,6 +18,12 @@ public class SiteTests
     // in one), ConfigurationManager reads ASP.NET's configuration instead: the settings are copied first.
     internal static readonly NameValueCollection Settings = new NameValueCollection(ConfigurationManager.AppSettings);
 
+    // A file of the stand-ins' App_Data folder, seen from the tests' bin/Debug/net48.
+    internal static string StubFile(string name)
+    {
+        return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/services/App_Data", name);
+    }
+
     private static HttpWebResponse Request(string page)
     {
         HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Settings["Site"] + page);
@@ -42,8 +48,7 @@ public class SiteTests
     // Changes the data service stand-in's rows; host/start.sh makes them anew from data.sql.
     private static void ChangeStubData(string sql)
     {
-        string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/services/App_Data/stubs.db");
-        using (SqliteConnection connection = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True"))
+        using (SqliteConnection connection = new SqliteConnection("Data Source=" + StubFile("stubs.db") + ";FailIfMissing=True"))
         using (SqliteCommand command = new SqliteCommand(sql, connection))
         {
             connection.Open();
