@@ -1,12 +1,12 @@
 #!/usr/bin/env bash
-# Starts the site (001_part/src at /) and the stand-in services (stubs/services at /stubs) with
+# Starts the site (src at /) and the stand-in services (stubs/services at /stubs) with
 # fastcgi-mono-server4 behind nginx, on 127.0.0.1 only. Build first; host/stop.sh stops both.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 root=$(pwd)
 mkdir -p host/run
 rm -f stubs/services/App_Data/stubs.db
-nohup fastcgi-mono-server4 "/applications=/:$root/001_part/src/,/stubs:$root/stubs/services/" \
+nohup fastcgi-mono-server4 "/applications=/:$root/src/,/stubs:$root/stubs/services/" \
     /socket=tcp:127.0.0.1:9000 > host/run/mono.log 2>&1 &
 echo $! > host/run/mono.pid
 nginx -p "$root/host/" -e run/error.log -c nginx.conf
