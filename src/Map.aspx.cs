@@ -91,8 +91,7 @@ public partial class Map : System.Web.UI.Page
 
     private string[] GetGoogleMapsDisabled()
     {
-        string[] googleMapsDisabled = new string[]{ "false", "", "" };
-        return googleMapsDisabled;
+        return new string[]{ "false", "", "" };
     }
 
     private void SetGoogleMapsScript()

@@ -41,8 +41,7 @@ public class MinMaxXY
         nortingMin -= bufferZone;
         nortingMax += bufferZone;
         // Order is east min, east max, north min, north max.
-        double[] result = { eastingMin, eastingMax, nortingMin, nortingMax };
-        return result;
+        return new double[] { eastingMin, eastingMax, nortingMin, nortingMax };
     }
     #endregion
 }
